@@ -1080,6 +1080,17 @@ namespace BRADATO.Evaluate
         }
 
         /// <summary>
+        /// 计算分数：依次计算各指标数值、各指标分数和各指标得分。
+        /// 构造之后、ReCalculate 之后调用。
+        /// </summary>
+        public void Calculate()
+        {
+            CalculateItemResult();
+            CalculateItemPoint();
+            CalculateItemFinalPoint();
+        }
+
+        /// <summary>
         /// 计算各指标数值
         /// </summary>
         private void CalculateItemResult()

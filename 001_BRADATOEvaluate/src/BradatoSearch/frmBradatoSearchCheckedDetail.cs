@@ -1024,7 +1024,6 @@ namespace BRADATO.Evaluate.BradatoSearch
 			this.btnToExcelSelected.TabIndex = 28;
 			this.btnToExcelSelected.Text = "输出Excel";
 			this.btnToExcelSelected.UseVisualStyleBackColor = true;
-			this.btnToExcelSelected.Visible = false;
 			this.btnToExcelSelected.Click += new EventHandler(this.btnToExcelSelected_Click);
 			this.btnOriDataReport.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			this.btnOriDataReport.Location = new Point(61, 487);

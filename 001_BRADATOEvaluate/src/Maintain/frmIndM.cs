@@ -48,7 +48,7 @@ namespace BRADATO.Evaluate.Maintain
         /// <param name="p_strParIDCol">父ID列</param>
         /// <param name="p_strDisplayName">显示名称列</param>
         /// <param name="p_dataTable">数据表</param>
-        private void BindTreeViewFromDataSet(TreeView p_treeView, string p_strIDCol, string p_strParIDCol, string p_strDisplayName, DataTable p_dataTable)
+        internal static void BindTreeViewFromDataSet(TreeView p_treeView, string p_strIDCol, string p_strParIDCol, string p_strDisplayName, DataTable p_dataTable)
         {
             // Clearing first lets every reload after an add or edit rebuild the whole tree instead
             // of stacking duplicates.
@@ -84,7 +84,7 @@ namespace BRADATO.Evaluate.Maintain
         /// <param name="p_strParIDCol">父ID列</param>
         /// <param name="p_strDisplayName">显示名称列</param>
         /// <param name="p_dataTable">数据表</param>
-        private void BindTreeViewNode(TreeNode p_treeNode, string p_strIDCol, string p_strParIDCol, string p_strDisplayName, DataTable p_dataTable)
+        private static void BindTreeViewNode(TreeNode p_treeNode, string p_strIDCol, string p_strParIDCol, string p_strDisplayName, DataTable p_dataTable)
         {
             string tmpID, tmpDisplayText;
 
