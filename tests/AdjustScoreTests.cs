@@ -60,6 +60,43 @@ namespace BRADATO.Tests
         }
 
         [Fact]
+        public void BatchAdjustTakesTheDeclaredValuesOfTheUnadjustedCheckedRecordsOnly()
+        {
+            TestDb.Fresh();
+            frmMain main = Ui.MainWindow();
+            frmBradatoAdjustMain list = OpenAdjustList(main, "全部");
+            foreach (ListViewItem item in Ui.Get<ListView>(list, "listView1").Items)
+            {
+                item.Checked = true;
+            }
+            Assert.Equal("批量核定只处理状态为“未核定”的企业数据，1 个企业数据已批量核定！",
+                Dialogs.Run(() => Ui.Click(list, "btnMutiAdjust"), Dialogs.Press("Yes"), Dialogs.Press("OK"))[1]);
+            Assert.Equal("已核定", TestDb.Value("SELECT DealStatus FROM Bas_BradatoData WHERE EnName = '南京华信化工有限公司'"));
+            Assert.Equal(1600m, TestDb.Number("SELECT t6_A FROM Bas_BradatoData WHERE EnName = '南京华信化工有限公司'"));
+            // an adjusted record keeps its own adjusted values
+            Assert.Equal(2000m, TestDb.Number("SELECT t6_A FROM Bas_BradatoData WHERE EnName = '无锡精工装备股份有限公司'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void AListSortsByTheClickedColumnAndReversesOnTheSecondClick()
+        {
+            TestDb.Fresh();
+            SQLiteHelper.ExecuteSql("UPDATE Bas_BradatoData SET Score = 9 WHERE EnName = '南京华信化工有限公司'");
+            frmMain main = Ui.MainWindow();
+            frmBradatoAdjustMain list = OpenAdjustList(main, "全部");
+            ListView lv = Ui.Get<ListView>(list, "listView1");
+            Action clickScoreHeader = () => typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(lv, new object[] { new ColumnClickEventArgs(4) });
+            // scores compare as numbers: 9 before 70.1; an empty score first
+            clickScoreHeader();
+            Assert.Equal(new[] { "", "9", "70.1" }, lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray());
+            clickScoreHeader();
+            Assert.Equal(new[] { "70.1", "9", "" }, lv.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).ToArray());
+            main.Close();
+        }
+
+        [Fact]
         public void AnAdjustedValueThatIsNoNumberIsRefused()
         {
             TestDb.Fresh();

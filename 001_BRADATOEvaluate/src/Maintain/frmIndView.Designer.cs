@@ -44,7 +44,6 @@ namespace BRADATO.Evaluate.Maintain
             this.t_Cod_IndustryDataGridView.AllowUserToAddRows = false;
             this.t_Cod_IndustryDataGridView.AllowUserToDeleteRows = false;
             this.t_Cod_IndustryDataGridView.AutoGenerateColumns = false;
-            this.t_Cod_IndustryDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.t_Cod_IndustryDataGridView.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.t_Cod_IndustryDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.t_Cod_IndustryDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -75,6 +74,7 @@ namespace BRADATO.Evaluate.Maintain
             this.IndNameColumn.HeaderText = "行业名称";
             this.IndNameColumn.Name = "IndNameColumn";
             this.IndNameColumn.ReadOnly = true;
+            this.IndNameColumn.Width = 260;
             // 
             // SubIndCodeColumn
             // 
@@ -82,6 +82,7 @@ namespace BRADATO.Evaluate.Maintain
             this.SubIndCodeColumn.HeaderText = "所属行业代码";
             this.SubIndCodeColumn.Name = "SubIndCodeColumn";
             this.SubIndCodeColumn.ReadOnly = true;
+            this.SubIndCodeColumn.Width = 120;
             // 
             // ExpendWColumn
             // 
@@ -89,6 +90,7 @@ namespace BRADATO.Evaluate.Maintain
             this.ExpendWColumn.HeaderText = "科技经费支出权重";
             this.ExpendWColumn.Name = "ExpendWColumn";
             this.ExpendWColumn.ReadOnly = true;
+            this.ExpendWColumn.Width = 120;
             // 
             // IncomeWColumn
             // 
@@ -96,6 +98,7 @@ namespace BRADATO.Evaluate.Maintain
             this.IncomeWColumn.HeaderText = "新产品收入权重";
             this.IncomeWColumn.Name = "IncomeWColumn";
             this.IncomeWColumn.ReadOnly = true;
+            this.IncomeWColumn.Width = 120;
             // 
             // ProfitWColumn
             // 
@@ -103,6 +106,7 @@ namespace BRADATO.Evaluate.Maintain
             this.ProfitWColumn.HeaderText = "新产品利润权重";
             this.ProfitWColumn.Name = "ProfitWColumn";
             this.ProfitWColumn.ReadOnly = true;
+            this.ProfitWColumn.Width = 120;
             // 
             // CommentColumn
             // 
