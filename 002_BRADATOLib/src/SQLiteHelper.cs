@@ -118,10 +118,16 @@ namespace BRADATOLib
         }
 
         /// <summary>
-        /// 把一行数据按列名填入实体的同名属性，NULL 保持为 null
+        /// 执行查询，把第一行按列名填入实体的同名属性（NULL 保持为 null）；无结果时返回 null
         /// </summary>
-        public static T ToModel<T>(DataRow dr) where T : new()
+        public static T QueryModel<T>(string sql, params SQLiteParameter[] parameters) where T : class, new()
         {
+            DataTable dt = Query(sql, parameters).Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                return null;
+            }
+            DataRow dr = dt.Rows[0];
             T model = new T();
             foreach (DataColumn dc in dr.Table.Columns)
             {

@@ -75,12 +75,7 @@ namespace BRADATOLib.BLL
         /// </summary>
         public Model.Bas_BradatoData GetModel(Guid BradatoDataID)
         {
-            DataSet ds = SQLiteHelper.Query("SELECT * FROM Bas_BradatoData WHERE BradatoDataID=@BradatoDataID", ID(BradatoDataID));
-            if (ds.Tables[0].Rows.Count == 0)
-            {
-                return null;
-            }
-            return SQLiteHelper.ToModel<Model.Bas_BradatoData>(ds.Tables[0].Rows[0]);
+            return SQLiteHelper.QueryModel<Model.Bas_BradatoData>("SELECT * FROM Bas_BradatoData WHERE BradatoDataID=@BradatoDataID", ID(BradatoDataID));
         }
 
         /// <summary>

@@ -21,12 +21,7 @@ namespace BRADATOLib.BLL
         /// </summary>
         public Model.Cod_District GetModel(string DistCode)
         {
-            DataSet ds = SQLiteHelper.Query("SELECT * FROM Cod_District WHERE DistCode=@DistCode", new SQLiteParameter("@DistCode", DistCode));
-            if (ds.Tables[0].Rows.Count == 0)
-            {
-                return null;
-            }
-            return SQLiteHelper.ToModel<Model.Cod_District>(ds.Tables[0].Rows[0]);
+            return SQLiteHelper.QueryModel<Model.Cod_District>("SELECT * FROM Cod_District WHERE DistCode=@DistCode", new SQLiteParameter("@DistCode", DistCode));
         }
 
         /// <summary>

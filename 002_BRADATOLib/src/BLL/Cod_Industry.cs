@@ -21,12 +21,7 @@ namespace BRADATOLib.BLL
         /// </summary>
         public Model.Cod_Industry GetModel(string IndCode)
         {
-            DataSet ds = SQLiteHelper.Query("SELECT * FROM Cod_Industry WHERE IndCode=@IndCode", new SQLiteParameter("@IndCode", IndCode));
-            if (ds.Tables[0].Rows.Count == 0)
-            {
-                return null;
-            }
-            return SQLiteHelper.ToModel<Model.Cod_Industry>(ds.Tables[0].Rows[0]);
+            return SQLiteHelper.QueryModel<Model.Cod_Industry>("SELECT * FROM Cod_Industry WHERE IndCode=@IndCode", new SQLiteParameter("@IndCode", IndCode));
         }
 
         /// <summary>

@@ -13,12 +13,7 @@ namespace BRADATOLib.BLL
         /// </summary>
         public Model.Cod_ScoreItem GetModel(string ItemCode)
         {
-            DataSet ds = SQLiteHelper.Query("SELECT * FROM Cod_ScoreItem WHERE ItemCode=@ItemCode", new SQLiteParameter("@ItemCode", ItemCode));
-            if (ds.Tables[0].Rows.Count == 0)
-            {
-                return null;
-            }
-            return SQLiteHelper.ToModel<Model.Cod_ScoreItem>(ds.Tables[0].Rows[0]);
+            return SQLiteHelper.QueryModel<Model.Cod_ScoreItem>("SELECT * FROM Cod_ScoreItem WHERE ItemCode=@ItemCode", new SQLiteParameter("@ItemCode", ItemCode));
         }
 
         /// <summary>

@@ -21,12 +21,7 @@ namespace BRADATOLib.BLL
         /// </summary>
         public Model.Mid_BradatoScore GetModel(Guid BradatoDataID)
         {
-            DataSet ds = SQLiteHelper.Query("SELECT * FROM Mid_BradatoScore WHERE BradatoDataID=@BradatoDataID", ID(BradatoDataID));
-            if (ds.Tables[0].Rows.Count == 0)
-            {
-                return null;
-            }
-            return SQLiteHelper.ToModel<Model.Mid_BradatoScore>(ds.Tables[0].Rows[0]);
+            return SQLiteHelper.QueryModel<Model.Mid_BradatoScore>("SELECT * FROM Mid_BradatoScore WHERE BradatoDataID=@BradatoDataID", ID(BradatoDataID));
         }
 
         /// <summary>
