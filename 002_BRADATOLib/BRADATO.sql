@@ -238,7 +238,7 @@ INSERT INTO Cod_ScoreItem VALUES ('s21', '驰名商标、著名商标数', 1, '�
 INSERT INTO Cod_ScoreItem VALUES ('s22', '新产品销售收入占产品销售收入比重', 1, '%', NULL, 0, 0, 10, 1, 20, 2, 30, 3, 40, 4, 50, 5, 60, 6, '');
 INSERT INTO Cod_ScoreItem VALUES ('s23', '新产品销售利润占产品销售利润比重', 1, '%', NULL, 0, 0, 10, 1, 20, 2, 30, 3, 40, 4, 50, 5, 60, 6, '');
 INSERT INTO Cod_ScoreItem VALUES ('s24', '自有品牌产品与技术出口创汇额', 1, '万美元', NULL, 0, 0, 10, 0.5, 50, 1, 100, 1.5, 200, 2, 500, 2.5, 1000, 3, '');
-INSERT INTO Cod_ScoreItem VALUES ('s25', '获国家和省科技奖励项目数', 1, '项', NULL, 0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, '');
+INSERT INTO Cod_ScoreItem VALUES ('s25', '获国家和省科技奖励项目数', 1, '项', NULL, 0, 0, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, 7, '');
 INSERT INTO Cod_ScoreItem VALUES ('s26', '中国名牌、江苏省名牌产品数', 1, '个', NULL, 0, 0, 1, 0.5, 2, 1, 3, 1.5, 4, 2, 5, 2.5, 6, 3, '');
 INSERT INTO Cod_ScoreItem VALUES ('s25_g', '获国家科技奖励项目数', 1, '项', NULL, 0, 0, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, 7, '');
 INSERT INTO Cod_ScoreItem VALUES ('s25_s', '获省科技奖励项目数', 1, '项', NULL, 0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 6, '');

@@ -104,8 +104,11 @@ namespace BRADATO.Tests
             adjust.BradatoDataID = Adjusted;
             adjust.Show();
             DataGridView grid = Ui.Get<DataGridView>(adjust, "dgvData");
-            Row(grid, "企业职工总数").Cells[3].Value = "一千";
             Row(grid, "企业科技活动经费支出额(万元)").Cells[3].Value = "1";
+            // typed as a user types: the cell stays in edit mode until 保存 is clicked
+            grid.CurrentCell = Row(grid, "企业职工总数").Cells[3];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "abc";
             Assert.Equal(new[] { "“企业职工总数”的核定值必须是数字！" }, Dialogs.Run(() => Ui.Click(adjust, "btnSave"), Dialogs.Press("OK")));
             Assert.Equal(2000m, TestDb.Number("SELECT t6_A FROM Bas_BradatoData WHERE EnName = '无锡精工装备股份有限公司'"));
             Assert.False(adjust.IsDisposed);
@@ -153,6 +156,8 @@ namespace BRADATO.Tests
                 1 };       // s26 2                   [2,3)      1
             Assert.Equal(59.4m, points.Sum());
             Assert.Equal("最终得分：59.4", Ui.Get<Label>(score, "lblFinalScore").Text);
+            // the 满分 of indicator 25 is the most its national part can earn
+            Assert.Equal(7m, Convert.ToDecimal(Ui.Get<DataGridView>(score, "dgvScore").Rows[24].Cells[1].Value));
 
             Assert.Equal(new[] { "评分保存成功！" }, Dialogs.Run(() => Ui.Click(score, "btnSave"), Dialogs.Press("OK")));
             Assert.Equal(59.4m, TestDb.Number("SELECT Score FROM Bas_BradatoData WHERE EnName = '无锡精工装备股份有限公司'"));

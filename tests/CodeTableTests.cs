@@ -76,6 +76,31 @@ namespace BRADATO.Tests
         }
 
         [Fact]
+        public void TheIndustryMenuActsOnTheNodeUnderTheMouseNotTheOneSelectedBefore()
+        {
+            TestDb.Fresh(false);
+            Evaluate.frmMain main = Ui.MainWindow();
+            Ui.Menu(main, "基础数据", "行业代码维护");
+            TreeView tree = Ui.Get<TreeView>(Ui.Content<frmIndM>(main), "treeView1");
+            tree.ExpandAll();
+            Application.DoEvents();
+            foreach (string[] pair in new[] { new[] { "26", "2601" }, new[] { "2601", "34" } })
+            {
+                // selected before, then right-clicked: under Mono the menu opens before the click selects
+                tree.SelectedNode = Node(tree, pair[0]);
+                TreeNode clicked = Node(tree, pair[1]);
+                Cursor.Position = tree.PointToScreen(new System.Drawing.Point(clicked.Bounds.X + 5, clicked.Bounds.Y + clicked.Bounds.Height / 2));
+                ContextMenuStrip menu = clicked.ContextMenuStrip;
+                menu.Show(Cursor.Position);
+                Application.DoEvents();
+                Assert.Same(clicked, tree.SelectedNode);
+                Assert.Equal(clicked.Level == 0, menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "新增子行业").Enabled);
+                menu.Close();
+            }
+            main.Close();
+        }
+
+        [Fact]
         public void IndustryEditRefusesEmptyOrDuplicateCodesEmptyNamesAndWeightsThatAreNoNumber()
         {
             TestDb.Fresh(false);

@@ -35,7 +35,10 @@ namespace BRADATO.Evaluate.BradatoApprove
             foreach (DataGridViewRow row in this.dgvData.Rows)
             {
                 decimal dec;
-                if (!decimal.TryParse(Convert.ToString(row.Cells[this.colAdjust.Index].Value).Trim(), out dec))
+                // 未能结束编辑的单元格（输入的不是数字时 Mono 不写入 Value），检查编辑框中输入的文本
+                DataGridViewCell cell = row.Cells[this.colAdjust.Index];
+                object value = cell.IsInEditMode ? this.dgvData.EditingControl.Text : cell.Value;
+                if (!decimal.TryParse(Convert.ToString(value).Trim(), out dec))
                 {
                     MessageBox.Show("“" + row.Cells[this.colLabel.Index].Value + "”的核定值必须是数字！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.dgvData.CurrentCell = row.Cells[this.colAdjust.Index];

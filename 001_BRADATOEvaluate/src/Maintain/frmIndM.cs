@@ -121,7 +121,8 @@ namespace BRADATO.Evaluate.Maintain
 
         /// <summary>
         /// Selecting on any click, right button included, makes SelectedNode the node under the
-        /// menu when the handlers read it.
+        /// menu when the handlers read it (the menu's Opening handler selects it too, since under
+        /// Mono the menu opens before this runs).
         /// </summary>
         private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
@@ -242,6 +243,11 @@ namespace BRADATO.Evaluate.Maintain
         /// </summary>
         private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            //Mono 在 NodeMouseClick 之前打开右键菜单，先选定鼠标下的节点
+            TreeNode node = this.treeView1.GetNodeAt(this.treeView1.PointToClient(Cursor.Position));
+            if (node != null)
+                this.treeView1.SelectedNode = node;
+
             //在打开右键菜单时检查节点级数，2级不能添加子节点
             if ((this.treeView1.SelectedNode.Level == 1))//此级为2
                 this.新增子ToolStripMenuItem.Enabled = false;
