@@ -41,7 +41,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 if (!decimal.TryParse(Convert.ToString(value).Trim(), out dec))
                 {
                     MessageBox.Show("“" + row.Cells[this.colLabel.Index].Value + "”的核定值必须是数字！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    this.dgvData.CurrentCell = row.Cells[this.colAdjust.Index];
+                    this.dgvData.CurrentCell = cell;
                     return;
                 }
                 values.Add(row.Cells[this.colField.Index].Value.ToString(), dec);
