@@ -186,6 +186,10 @@ namespace BRADATO.Tests
             // two equal thresholds (s14: 0 1 1 3 ...): the value on them scores the first band's points
             SQLiteHelper.ExecuteSql("UPDATE Cod_ScoreItem SET lv2 = 1 WHERE ItemCode = 's14'");
             Assert.Equal(0.5m, EvaluateHelper.CalculateItemPoint("s14", 1m));
+            // an item with four levels: a value at or above its top threshold scores the top level's points
+            SQLiteHelper.ExecuteSql("UPDATE Cod_ScoreItem SET lv4 = NULL, lv5 = NULL, lv6 = NULL, lv4_p = NULL, lv5_p = NULL, lv6_p = NULL WHERE ItemCode = 's9'");
+            Assert.Equal(1.5m, EvaluateHelper.CalculateItemPoint("s9", 9m));
+            Assert.Equal(-1m, EvaluateHelper.CalculateItemPoint("s9", -0.1m));
         }
 
         [Fact]

@@ -35,6 +35,8 @@ namespace BRADATO.Tests
             Assert.Equal(2, grid.Rows.Count);
             DataGridViewRow chosen = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["enNameDataGridViewTextBoxColumn"].Value.ToString() == "上海新锐电子有限公司");
             chosen.Cells[0].Value = "True";
+            // the search left 输出Excel off with nothing checked; clicking the row turns it on
+            grid.CurrentCell = chosen.Cells[2];
 
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
             Dialogs.Run(() => Ui.Click(search, "btnToExcelSelected"), Dialogs.SaveAs(path), Dialogs.Press("No"));

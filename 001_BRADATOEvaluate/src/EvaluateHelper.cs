@@ -19,8 +19,8 @@ namespace BRADATO.Evaluate
                 decimal lv0, lv1, lv2, lv3, lv4, lv5, lv6;
                 decimal lv0_p, lv1_p, lv2_p, lv3_p, lv4_p, lv5_p, lv6_p;
                 // Each threshold and point value is parsed from its string form; an unparsable
-                // value becomes -1, which then takes part in the comparisons below like any real
-                // threshold.
+                // value becomes -1, except an unset upper threshold (lv1 to lv6), which becomes
+                // decimal.MaxValue so that no value reaches the levels an item does not have.
                 if (!decimal.TryParse(modelya.lv0.ToString(), out lv0))
                 {
                     lv0 = -1;
@@ -28,32 +28,32 @@ namespace BRADATO.Evaluate
 
                 if (!decimal.TryParse(modelya.lv1.ToString(), out lv1))
                 {
-                    lv1 = -1;
+                    lv1 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv2.ToString(), out lv2))
                 {
-                    lv2 = -1;
+                    lv2 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv3.ToString(), out lv3))
                 {
-                    lv3 = -1;
+                    lv3 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv4.ToString(), out lv4))
                 {
-                    lv4 = -1;
+                    lv4 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv5.ToString(), out lv5))
                 {
-                    lv5 = -1;
+                    lv5 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv6.ToString(), out lv6))
                 {
-                    lv6 = -1;
+                    lv6 = decimal.MaxValue;
                 }
 
                 if (!decimal.TryParse(modelya.lv0_p.ToString(), out lv0_p))

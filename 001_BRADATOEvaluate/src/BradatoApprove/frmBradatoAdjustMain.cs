@@ -395,6 +395,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 this.indsCodeTextBox.Text = frm.SelectedIndCode;
                 this.txtIndName.Text = frm.SelectedIndLongName;
             }
+            frm.Dispose();
         }
 
         private void txtDistName_Click(object sender, EventArgs e)
@@ -411,6 +412,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 this.stLCodeTextBox.Text = frm.SelectedDistCode;
                 this.txtDistName.Text = frm.SelectedDistLongName;
             }
+            frm.Dispose();
         }
 
         /// <summary>

@@ -227,7 +227,10 @@ namespace BRADATO.Evaluate.BradatoApprove
                 lblMsg.Text = "查询共有 " + dv.Table.Rows.Count.ToString() + " 条记录";
             }
 
-            //设置Tab页
+            //设置Tab页，Clear 只移除嵌入的窗体，先释放它们
+            if (tabPageAdjust.Controls.Count > 0) tabPageAdjust.Controls[0].Dispose();
+            if (tabPageScore.Controls.Count > 0) tabPageScore.Controls[0].Dispose();
+            if (this.splitContainer2.Panel2.Controls.Count > 0) this.splitContainer2.Panel2.Controls[0].Dispose();
             tabPageAdjust.Controls.Clear();
             tabPageScore.Controls.Clear();
             this.splitContainer2.Panel2.Controls.Clear();
@@ -536,6 +539,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 this.indsCodeTextBox.Text = frmLarIndPicker.SelectedIndCode;
                 this.txtIndName.Text = frmLarIndPicker.SelectedIndLongName;
             }
+            frmLarIndPicker.Dispose();
         }
 
         private void txtDistName_Click(object sender, EventArgs e)
@@ -554,6 +558,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 this.stLCodeTextBox.Text = frmDisPicker.SelectedDistCode;
                 this.txtDistName.Text = frmDisPicker.SelectedDistLongName;
             }
+            frmDisPicker.Dispose();
         }
 
         /// <summary>

@@ -451,12 +451,14 @@ namespace BRADATO.Evaluate.BradatoSearch
 		{
 			this.SearchAndBindData();
 			this.SetButtonsEnableAfterSelect();
+			this.SetButtonsEnableAfterCheck();
 		}
 
 		private void btnSearch_Click(object sender, EventArgs e)
 		{
 			this.SearchAndBindData();
 			this.SetButtonsEnableAfterSelect();
+			this.SetButtonsEnableAfterCheck();
 		}
 
 		private void btnCheckedData_Click(object sender, EventArgs e)
@@ -520,6 +522,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 				this.indsCodeTextBox.Text = frmIndPicker.SelectedIndCode;
 				this.txtIndName.Text = frmIndPicker.SelectedIndLongName;
 			}
+			frmIndPicker.Dispose();
 		}
 
 		private void txtDistName_Click(object sender, EventArgs e)
@@ -535,6 +538,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 				this.stLCodeTextBox.Text = frmDistPicker.SelectedDistCode;
 				this.txtDistName.Text = frmDistPicker.SelectedDistLongName;
 			}
+			frmDistPicker.Dispose();
 		}
 
 		/// <summary>
@@ -550,6 +554,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 			this.txtDistName.Text = "";
 			this.SearchAndBindData();
 			this.SetButtonsEnableAfterSelect();
+			this.SetButtonsEnableAfterCheck();
 		}
 
 		private void btnToExcelSelected_Click(object sender, EventArgs e)

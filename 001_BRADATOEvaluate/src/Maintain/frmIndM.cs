@@ -218,6 +218,7 @@ namespace BRADATO.Evaluate.Maintain
                 // After a save the whole tree is rebuilt, which also collapses any expanded nodes.
                 SearchAndBindDistrict();
             }
+            f.Dispose();
         }
 
         private void 新增子ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -235,6 +236,7 @@ namespace BRADATO.Evaluate.Maintain
             {
                 SearchAndBindDistrict();
             }
+            f.Dispose();
         }
 
         /// <summary>
@@ -269,6 +271,7 @@ namespace BRADATO.Evaluate.Maintain
             {
                 SearchAndBindDistrict();
             }
+            f.Dispose();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
