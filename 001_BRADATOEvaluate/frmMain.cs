@@ -52,32 +52,41 @@ namespace BRADATO.Evaluate
 
         private void menuDistAdd_Click(object sender, EventArgs e)
         {
-            frmDistrictPicker picker = new frmDistrictPicker();
-            if (picker.ShowDialog() != DialogResult.OK)
+            BRADATOLib.Model.Cod_District parent;
+            using (frmDistrictPicker picker = new frmDistrictPicker())
             {
-                return;
+                if (picker.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                parent = blldist.GetModel(picker.SelectedDistCode);
             }
-            BRADATOLib.Model.Cod_District parent = blldist.GetModel(picker.SelectedDistCode);
             // 地区级别最多为 4
             if (parent.DistLevel >= 4)
             {
                 MessageBox.Show("该地区已是最低一级，不能再新增下级地区！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            frmDistEdit f = new frmDistEdit();
-            f.SubDistCode = parent.DistCode;
-            f.DistLevel = Convert.ToInt32(parent.DistLevel) + 1;
-            f.ShowDialog();
+            using (frmDistEdit f = new frmDistEdit())
+            {
+                f.SubDistCode = parent.DistCode;
+                f.DistLevel = Convert.ToInt32(parent.DistLevel) + 1;
+                f.ShowDialog();
+            }
         }
 
         private void menuDistEdit_Click(object sender, EventArgs e)
         {
-            frmDistrictPicker picker = new frmDistrictPicker();
-            if (picker.ShowDialog() == DialogResult.OK)
+            using (frmDistrictPicker picker = new frmDistrictPicker())
             {
-                frmDistEdit f = new frmDistEdit();
-                f.DistCode = picker.SelectedDistCode;
-                f.ShowDialog();
+                if (picker.ShowDialog() == DialogResult.OK)
+                {
+                    using (frmDistEdit f = new frmDistEdit())
+                    {
+                        f.DistCode = picker.SelectedDistCode;
+                        f.ShowDialog();
+                    }
+                }
             }
         }
 

@@ -16,14 +16,16 @@ namespace BRADATO.CommonLib
         /// </summary>
         public static string SaveBlankExcel()
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            dlg.Title = "输出Excel";
-            dlg.Filter = "Excel文件(*.xls)|*.xls";
-            dlg.DefaultExt = "xls";
-            dlg.AddExtension = true;
-            if (dlg.ShowDialog() == DialogResult.OK)
+            using (SaveFileDialog dlg = new SaveFileDialog())
             {
-                return dlg.FileName;
+                dlg.Title = "输出Excel";
+                dlg.Filter = "Excel文件(*.xls)|*.xls";
+                dlg.DefaultExt = "xls";
+                dlg.AddExtension = true;
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    return dlg.FileName;
+                }
             }
             return "";
         }
