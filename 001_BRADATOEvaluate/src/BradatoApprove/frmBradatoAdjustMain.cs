@@ -53,7 +53,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         /// <summary>
         /// 当前选中共体ID
         /// </summary>
-        public Guid SelecteBradatoDatadID
+        public Guid SelectedBradatoDataID
         {
             get
             {
@@ -97,7 +97,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             // The selected ID is read before the items are cleared, so the same record can be
             // selected again after a refresh. If it is missing from the new rows, nothing is
             // selected.
-            Guid gid = this.SelecteBradatoDatadID;
+            Guid gid = this.SelectedBradatoDataID;
             int iSelectedIndex = -1;
             this.listView1.Items.Clear();
             foreach (DataRow dr in dtSrc.Rows)
@@ -105,7 +105,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 ListViewItem lstItem = new ListViewItem();
                 lstItem.SubItems.Clear();
                 // The record ID is stored as a string in the first subitem's Tag.
-                // SelecteBradatoDatadID and the batch adjust both parse it back into a Guid.
+                // SelectedBradatoDataID and the batch adjust both parse it back into a Guid.
                 lstItem.SubItems[0].Tag = dr["BradatoDataID"].ToString();
                 lstItem.SubItems[0].Text = dr["EnName"].ToString();
                 // Subitems must follow the designer's column order: year, type, status, score,
@@ -278,7 +278,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         /// </summary>
         private void OpenAdjust()
         {
-            Guid gid = this.SelecteBradatoDatadID;
+            Guid gid = this.SelectedBradatoDataID;
             if (gid != Guid.Empty)
             {
                 #region 先考虑状态
@@ -324,7 +324,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         /// </summary>
         private void OpenScore()
         {
-            Guid gid = this.SelecteBradatoDatadID;
+            Guid gid = this.SelectedBradatoDataID;
             if (gid != Guid.Empty)
             {
                 string dealstatus = this.GetDealStatusByBradatoDataID(gid);

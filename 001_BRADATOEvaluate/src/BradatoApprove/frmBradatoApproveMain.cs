@@ -44,7 +44,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         /// <summary>
         ///  当前选中的企业
         /// </summary>
-        public Guid SelecteBradatoDatadID
+        public Guid SelectedBradatoDataID
         {
             get
             {
@@ -122,7 +122,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             this.SearchAndBindData();
         }
 
-        private void ShowDetail(Guid SelecteBradatoDatadID)
+        private void ShowDetail(Guid SelectedBradatoDataID)
         {
             #region 核定结果
 
@@ -133,7 +133,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             if (tabPageAdjust.Controls.Count == 0)
             {
                 frmBradatoDataAdjust = new frmBradatoDataAdjustView();
-                frmBradatoDataAdjust.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoDataAdjust.BradatoDataID = SelectedBradatoDataID;
 
                 frmBradatoDataAdjust.FormBorderStyle = FormBorderStyle.None;
                 frmBradatoDataAdjust.TopLevel = false;
@@ -145,7 +145,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             else
             {
                 frmBradatoDataAdjust = (frmBradatoDataAdjustView)tabPageAdjust.Controls[0];
-                frmBradatoDataAdjust.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoDataAdjust.BradatoDataID = SelectedBradatoDataID;
                 frmBradatoDataAdjust.ReSearchAndBindData();
             }
 
@@ -158,7 +158,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             if (tabPageScore.Controls.Count == 0)
             {
                 frmBradatoScoreDetail = new frmBradatoScoreDetailView();
-                frmBradatoScoreDetail.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoScoreDetail.BradatoDataID = SelectedBradatoDataID;
 
                 frmBradatoScoreDetail.FormBorderStyle = FormBorderStyle.None;
                 frmBradatoScoreDetail.TopLevel = false;
@@ -170,7 +170,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             else
             {
                 frmBradatoScoreDetail = (frmBradatoScoreDetailView)tabPageScore.Controls[0];
-                frmBradatoScoreDetail.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoScoreDetail.BradatoDataID = SelectedBradatoDataID;
                 frmBradatoScoreDetail.ReSearchAndBindData();
             }
 
@@ -260,7 +260,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         {
             // Read the selection before Items.Clear() wipes it. The same record can then be
             // reselected and scrolled into view after the rebuild.
-            Guid gid = this.SelecteBradatoDatadID;
+            Guid gid = this.SelectedBradatoDataID;
             int srIndex = -1;
 
             listView1.Items.Clear();
@@ -269,7 +269,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             {
                 ListViewItem item = new ListViewItem();
                 item.SubItems.Clear();
-                // The record ID is kept as a string on the first subitem. SelecteBradatoDatadID and
+                // The record ID is kept as a string on the first subitem. SelectedBradatoDataID and
                 // the reselect check below both read it back from here.
                 item.SubItems[0].Tag = dr["BradatoDataID"].ToString();
                 item.SubItems[0].Text = dr["EnName"].ToString();
@@ -345,8 +345,8 @@ namespace BRADATO.Evaluate.BradatoApprove
         {
             // Activation is set to one click, so a single click both fills the detail tabs and
             // opens the approval panel for that record.
-            this.ShowDetail(SelecteBradatoDatadID);
-            this.OpenApprove(SelecteBradatoDatadID);
+            this.ShowDetail(SelectedBradatoDataID);
+            this.OpenApprove(SelectedBradatoDataID);
         }
 
         /// <summary>
@@ -417,11 +417,11 @@ namespace BRADATO.Evaluate.BradatoApprove
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            this.ShowDetail(SelecteBradatoDatadID);
-            this.OpenApprove(SelecteBradatoDatadID);
+            this.ShowDetail(SelectedBradatoDataID);
+            this.OpenApprove(SelectedBradatoDataID);
         }
 
-        private void OpenApprove(Guid SelecteBradatoDatadID)
+        private void OpenApprove(Guid SelectedBradatoDataID)
         {
             frmBradatoApprove frmBradatoApp;
             // Same create-once, reuse-later pattern as ShowDetail. Panel2 must hold nothing but
@@ -440,7 +440,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 {
                     frmBradatoApp.OpenMode = frmBradatoApprove.EnumOpenMode.NewApprove;
                 }
-                frmBradatoApp.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoApp.BradatoDataID = SelectedBradatoDataID;
 
                 frmBradatoApp.FormBorderStyle = FormBorderStyle.None;
                 frmBradatoApp.TopLevel = false;
@@ -464,7 +464,7 @@ namespace BRADATO.Evaluate.BradatoApprove
                 {
                     frmBradatoApp.OpenMode = frmBradatoApprove.EnumOpenMode.NewApprove;
                 }
-                frmBradatoApp.BradatoDataID = SelecteBradatoDatadID;
+                frmBradatoApp.BradatoDataID = SelectedBradatoDataID;
                 frmBradatoApp.OpenApprove();
             }
         }

@@ -235,7 +235,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 			}
 		}
 
-		public Guid SelecteBradatoDatadID
+		public Guid SelectedBradatoDataID
 		{
 			get
 			{
@@ -463,7 +463,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 
 		private void btnCheckedData_Click(object sender, EventArgs e)
 		{
-			Guid bradatoDataID = this.SelecteBradatoDatadID;
+			Guid bradatoDataID = this.SelectedBradatoDataID;
 			if (bradatoDataID != Guid.Empty)
 			{
 				frmBradatoDataAdjustView frmView = new frmBradatoDataAdjustView();
@@ -487,7 +487,7 @@ namespace BRADATO.Evaluate.BradatoSearch
 		/// </summary>
 		private void OpenView()
 		{
-			Guid bradatoDataID = this.SelecteBradatoDatadID;
+			Guid bradatoDataID = this.SelectedBradatoDataID;
 			if (bradatoDataID != Guid.Empty)
 			{
 				frmBradatoScoreDetailView frmView = new frmBradatoScoreDetailView();
@@ -629,14 +629,14 @@ namespace BRADATO.Evaluate.BradatoSearch
 		private void btnOriDataReport_Click(object sender, EventArgs e)
 		{
 			frmBradatoDataDetailReport frmReport = new frmBradatoDataDetailReport();
-			frmReport.BradatoDataID = this.SelecteBradatoDatadID;
+			frmReport.BradatoDataID = this.SelectedBradatoDataID;
 			frmReport.Show(base.DockPanel);
 		}
 
 		private void btnCheckedDataReport_Click(object sender, EventArgs e)
 		{
 			frmCheckedBradatoDataDetailReport frmReport = new frmCheckedBradatoDataDetailReport();
-			frmReport.BradatoDataID = this.SelecteBradatoDatadID;
+			frmReport.BradatoDataID = this.SelectedBradatoDataID;
 			frmReport.Show(base.DockPanel);
 		}
 
