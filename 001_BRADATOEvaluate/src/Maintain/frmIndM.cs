@@ -22,10 +22,10 @@ namespace BRADATO.Evaluate.Maintain
 
         private void frmIndM_Load(object sender, EventArgs e)
         {
-            SearchAndBindDistrict();
+            SearchAndBindIndustry();
         }
 
-        private void SearchAndBindDistrict()
+        private void SearchAndBindIndustry()
         {
             DataSet ds = blli.GetAllList();//获取所有行业
 
@@ -216,7 +216,7 @@ namespace BRADATO.Evaluate.Maintain
             if (blnResult == DialogResult.OK)
             {
                 // After a save the whole tree is rebuilt, which also collapses any expanded nodes.
-                SearchAndBindDistrict();
+                SearchAndBindIndustry();
             }
             f.Dispose();
         }
@@ -234,7 +234,7 @@ namespace BRADATO.Evaluate.Maintain
             DialogResult blnResult = f.ShowDialog();
             if (blnResult == DialogResult.OK)
             {
-                SearchAndBindDistrict();
+                SearchAndBindIndustry();
             }
             f.Dispose();
         }
@@ -269,7 +269,7 @@ namespace BRADATO.Evaluate.Maintain
             DialogResult blnResult = f.ShowDialog();
             if (blnResult == DialogResult.OK)
             {
-                SearchAndBindDistrict();
+                SearchAndBindIndustry();
             }
             f.Dispose();
         }
