@@ -215,7 +215,7 @@ namespace BRADATO.Evaluate.BradatoApprove
             string indscode = this.indsCodeTextBox.Text.Trim();
             string dealstatus = this.cbStatus.Text;
             //新调用查找数据的方法
-            DataSet ds = new DataSet();
+            DataSet ds;
             // "全部" means no status filter, so an empty status is passed to the query. Any other
             // entry is passed through as its display text.
             if (dealstatus=="全部")
@@ -371,8 +371,7 @@ namespace BRADATO.Evaluate.BradatoApprove
 
         private string GetDealStatusByBradatoDataID(Guid gid)
         {
-            string dealstatus = this.blld.GetDealStatusByBradatoDataID(gid);
-            return dealstatus;
+            return this.blld.GetDealStatusByBradatoDataID(gid);
         }
 
         private void btnScore_Click(object sender, EventArgs e)

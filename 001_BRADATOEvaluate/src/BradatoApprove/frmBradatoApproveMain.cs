@@ -504,8 +504,7 @@ namespace BRADATO.Evaluate.BradatoApprove
         /// <returns>S-核定评分，D-审核通过，J-认定评价完成，W-退回修改</returns>
         private string GetDealStatusByBradatoDataID(Guid gid)
         {
-            string dealStatus = blld.GetDealStatusByBradatoDataID(gid);
-            return dealStatus;
+            return blld.GetDealStatusByBradatoDataID(gid);
         }
 
         #endregion "Event Handlers..."

@@ -72,7 +72,7 @@ namespace BRADATO.Evaluate.Maintain
             //检查输入
             if (this.distCodeMaskedTextBox.Text.Length != 6)
             {
-                DialogResult result = MessageBox.Show("请输入正确的地区代码！", "系统提示", 
+                MessageBox.Show("请输入正确的地区代码！", "系统提示", 
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.distCodeMaskedTextBox.Focus();
                 return;
@@ -80,7 +80,7 @@ namespace BRADATO.Evaluate.Maintain
 
             if (this.distNameTextBox.Text.Trim() == "")
             {
-                DialogResult result = MessageBox.Show("地区名称不能为空！", "系统提示",
+                MessageBox.Show("地区名称不能为空！", "系统提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.distNameTextBox.Focus();
                 return;

@@ -179,7 +179,7 @@ namespace BRADATO.Evaluate.Maintain
             //不能删除有子节点的节点
             if (treeView1.SelectedNode.Nodes.Count > 0)
             {
-                DialogResult result = MessageBox.Show("存在子行业，无法删除该行业！", "系统提示", 
+                MessageBox.Show("存在子行业，无法删除该行业！", "系统提示", 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -198,7 +198,7 @@ namespace BRADATO.Evaluate.Maintain
                 }
                 catch (Exception Err)
                 {
-                    DialogResult result = MessageBox.Show("删除行业时发生错误：" + Err.Message,
+                    MessageBox.Show("删除行业时发生错误：" + Err.Message,
                         "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -263,8 +263,7 @@ namespace BRADATO.Evaluate.Maintain
             frmIndEdit f = new frmIndEdit();
             // An empty parent code makes the new record top level, matching the blank-parent
             // filter used when binding.
-            string strSubIndCode = "";
-            f.SubIndCode = strSubIndCode;
+            f.SubIndCode = "";
 
             DialogResult blnResult = f.ShowDialog();
             if (blnResult == DialogResult.OK)
