@@ -79,7 +79,7 @@ namespace BRADATO.Evaluate.BradatoApprove
 
             try
             {
-                blld.UpdateApproveResult(this.BradatoDataID, GlobalDefinition.DealStatus.J.ToString(), this.cbResult.Text, this.txtComment.Text);
+                blld.UpdateApproveResult(this.BradatoDataID, GlobalDefinition.DealStatus.Commented.ToString(), this.cbResult.Text, this.txtComment.Text);
             }
             catch (Exception Err)
             {
