@@ -5,10 +5,10 @@ namespace BRADATO.Evaluate.Maintain
 {
     public partial class frmIndEdit : Form
     {
+        private BRADATOLib.BLL.Cod_Industry blli = new BRADATOLib.BLL.Cod_Industry();
         /// <summary>
         /// 新增或编辑模式，在 Load 中根据是否指定了行业代码决定
         /// </summary>
-        private BRADATOLib.BLL.Cod_Industry blli = new BRADATOLib.BLL.Cod_Industry();
         bool bolAddNew = true;
 
         public frmIndEdit()
